@@ -1,0 +1,54 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+public class CameraDistance : MonoBehaviour {
+
+	public GameObject Gameplaycam;
+	public GameObject Gameplaycam_parent;
+
+	private bool zoomin=false;
+	private bool zoomout=false;
+
+	private static Dictionary<string, int> bo;
+
+
+
+
+	// Use this for initialization
+	void Start () {
+
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		if (zoomin) {
+			// Distance is measured to Gameplaycam_parent's parent.
+			if(Vector3.Distance(Gameplaycam.transform.position,Gameplaycam_parent.transform.parent.position)<80){
+				// Subtracting forward moves the camera backward, 0.5 units per frame, so speed
+				// follows frame rate.
+				Gameplaycam.transform.position-=Gameplaycam.transform.forward*0.5f;
+			}
+
+		}
+		if (zoomout) {
+			if(Vector3.Distance(Gameplaycam.transform.position,Gameplaycam_parent.transform.parent.position)>5){
+				Gameplaycam.transform.position+=Gameplaycam.transform.forward*0.5f;
+			}
+		}
+	}
+
+
+
+	void OnPress(){
+		// Each button's own name picks which of its flags toggles.
+		switch(gameObject.name){
+		case "Cam_sub":
+			zoomin=!zoomin;
+			Debug.Log("onPress");
+			break;
+		case "Cam_plus":
+			zoomout=!zoomout;
+			break;
+		}
+	}
+}
