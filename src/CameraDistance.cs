@@ -6,8 +6,8 @@ public class CameraDistance : MonoBehaviour {
 	public GameObject Gameplaycam;
 	public GameObject Gameplaycam_parent;
 
-	private bool zoomin=false;
 	private bool zoomout=false;
+	private bool zoomin=false;
 
 	private static Dictionary<string, int> bo;
 
@@ -21,7 +21,7 @@ public class CameraDistance : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		if (zoomin) {
+		if (zoomout) {
 			// Distance is measured to Gameplaycam_parent's parent.
 			if(Vector3.Distance(Gameplaycam.transform.position,Gameplaycam_parent.transform.parent.position)<80){
 				// Subtracting forward moves the camera backward, 0.5 units per frame, so speed
@@ -30,7 +30,7 @@ public class CameraDistance : MonoBehaviour {
 			}
 
 		}
-		if (zoomout) {
+		if (zoomin) {
 			if(Vector3.Distance(Gameplaycam.transform.position,Gameplaycam_parent.transform.parent.position)>5){
 				Gameplaycam.transform.position+=Gameplaycam.transform.forward*0.5f;
 			}
@@ -43,11 +43,11 @@ public class CameraDistance : MonoBehaviour {
 		// Each button's own name picks which of its flags toggles.
 		switch(gameObject.name){
 		case "Cam_sub":
-			zoomin=!zoomin;
+			zoomout=!zoomout;
 			Debug.Log("onPress");
 			break;
 		case "Cam_plus":
-			zoomout=!zoomout;
+			zoomin=!zoomin;
 			break;
 		}
 	}
